@@ -1,5 +1,4 @@
 using System.IO;
-using System.Linq;
 using System.Xml.Serialization;
 using SoT_KillCounter;
 using Xunit;
